@@ -1,0 +1,26 @@
+using System;
+
+internal class Program
+{
+    private static void Main(string[] args)
+    {
+        // Declared through the interface, so only Speed and Move are reachable without a cast.
+        IMovement movement1 = new Frog()
+        {
+            Speed = 10
+        };
+        IMovement movement2 = new Hourse()
+        {
+            Speed= 50
+        };
+        // movement1 holds a Frog, so this type test is false and the else branch prints.
+        if (movement1 is Hourse)
+        {
+            Console.WriteLine("This is frog");
+        }
+        else
+        {
+            Console.WriteLine("Unavalable");
+        }
+    }
+}

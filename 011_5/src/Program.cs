@@ -1,0 +1,18 @@
+using System;
+
+namespace _5
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // Mixed case is harmless here because both sides are lowered before comparing.
+            string[] colors = { "Red", "blue", "white", "green", "yellow" };
+            string inp = Console.ReadLine();
+            // Names are distinct, so at most one line prints; no match prints nothing.
+            foreach (string i in colors)
+                if (i.ToLower() == inp.ToLower()) Console.WriteLine("Exist!!");
+
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace _6
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            int[] d = { 71, 22, 53, 64, 45, 96, 76, 82 };
+            // Sorts in place ascending, so the loop prints 22 first, 96 last.
+            Array.Sort(d);
+            foreach (int g in d)
+            {
+                Console.WriteLine(g);
+            }
+        }
+    }
+}
