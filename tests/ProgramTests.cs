@@ -89,7 +89,7 @@ public class ProgramTests
     public void Student01PrintsTheStudent() => Assert.Equal("Reza Moradi 1234567890 15.63\n", Run("008_01"));
 
     [Fact]
-    public void Movement02TellsTheFrogIsNoHourse() => Assert.Equal("Unavalable\n", Run("009_02"));
+    public void Movement02TellsTheFrog() => Assert.Equal("This is frog\n", Run("009_02"));
 
     [Fact]
     public void Student02PrintsThreeStudents() =>

@@ -13,8 +13,8 @@ internal class Program
         {
             Speed= 50
         };
-        // movement1 holds a Frog, so this type test is false and the else branch prints.
-        if (movement1 is Hourse)
+        // movement1 holds a Frog, so this type test is true and "This is frog" prints.
+        if (movement1 is Frog)
         {
             Console.WriteLine("This is frog");
         }
