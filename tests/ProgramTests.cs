@@ -8,7 +8,8 @@ public class ProgramTests
     /// <summary>
     /// Runs a built program from the test output folder, writes its input and returns what it prints.
     /// Key-reading programs get a terminal through script; their carriage returns and terminal escape
-    /// sequences are dropped. A program that does not end is killed once it has printed until.
+    /// sequences are dropped. Without until, the program must end by itself with exit code 0; a program
+    /// that does not end is killed once it has printed until.
     /// </summary>
     private static string Run(string program, string input = "", bool keys = false, string until = null)
     {
@@ -34,14 +35,16 @@ public class ProgramTests
         if (keys) SpinWait.SpinUntil(() => { lock (output) return output.Length > 0; }, 5000);
         process.StandardInput.Write(input);
         process.StandardInput.Flush();
+        bool ended = true;
         if (until == null)
         {
             process.StandardInput.Close();
-            process.WaitForExit(20000);
+            ended = process.WaitForExit(20000) && process.ExitCode == 0;
         }
         else SpinWait.SpinUntil(() => Printed().Contains(until), 20000);
         process.Kill(true);
         reading.Wait();
+        Assert.True(ended, $"{program} did not end by itself with exit code 0");
         return Printed();
     }
 
@@ -59,11 +62,8 @@ public class ProgramTests
         Assert.Equal(Lines("A (y or n)?", "B (y or n)?", "C (y or n)?", "The result is CY"), Run("003_S026", "xyyn", keys: true));
 
     [Fact]
-    public void S026NoAsksD()
-    {
-        string expected = Lines("A (y or n)?", "D  (y or n)?");
-        Assert.Equal(expected, Run("003_S026", "n", keys: true, until: expected));
-    }
+    public void S026NoAsksDAndItsAnswerEnds() =>
+        Assert.Equal(Lines("A (y or n)?", "D  (y or n)?"), Run("003_S026", "ny", keys: true));
 
     [Fact]
     public void CharIsDigitPrintsTheText() => Assert.Equal("hjhjhj\r\njhjhjh\\\n", Run("004_charisdigit"));

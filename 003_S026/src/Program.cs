@@ -46,12 +46,16 @@ namespace S02_6
                     case "YyN":
                     case "yYN":
                         Console.WriteLine("The result is CY");
-                        // Only a no to C after yes to A and B ends the loop.
+                        // A no to C after yes to A and B is the one path with a result.
                         flag = false;
                         break;
                     case "N":
                     case "n":
                         Console.WriteLine("D  (y or n)?");
+                        break;
+                    default:
+                        // Any other path, such as no to B or any answer to D, has no case and ends the loop.
+                        flag = false;
                         break;
                 }
             }
