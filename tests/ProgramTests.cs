@@ -117,9 +117,10 @@ public class ProgramTests
     public void S021AnswersAOrB(string line, string expected) => Assert.Equal(expected, Run("010_s021", line + "\n"));
 
     [Theory]
-    [InlineData("BLUE", "Exist!!\n")]
-    [InlineData("purple", "")]
-    public void Colors5FindsAColourInAnyCase(string line, string expected) => Assert.Equal(expected, Run("011_5", line + "\n"));
+    [InlineData("BLUE\n", "Exist!!\n")]
+    [InlineData("purple\n", "")]
+    [InlineData("", "")]
+    public void Colors5FindsAColourInAnyCase(string input, string expected) => Assert.Equal(expected, Run("011_5", input));
 
     [Fact]
     public void S024AsksUntilYOrN() => Assert.Equal(Lines("Enter y or n:", "The End"), Run("012_S024", "x\nY\nn\n"));

@@ -9,9 +9,9 @@ namespace _5
             // Mixed case is harmless here because both sides are lowered before comparing.
             string[] colors = { "Red", "blue", "white", "green", "yellow" };
             string inp = Console.ReadLine();
-            // Names are distinct, so at most one line prints; no match prints nothing.
+            // Names are distinct, so at most one line prints; no match, or the end of input, prints nothing.
             foreach (string i in colors)
-                if (i.ToLower() == inp.ToLower()) Console.WriteLine("Exist!!");
+                if (i.ToLower() == inp?.ToLower()) Console.WriteLine("Exist!!");
 
         }
     }
