@@ -10,8 +10,8 @@ namespace S02_4 {
                 string s = Console.ReadLine();
 
                 // True means the answer is invalid; matching is exact and case-sensitive, with no
-                // trimming.
-                correct = !(s == "y" || s == "n");
+                // trimming. The end of input (null) ends the loop.
+                correct = s != null && !(s == "y" || s == "n");
             } while (correct);
 
             Console.WriteLine("The End");
