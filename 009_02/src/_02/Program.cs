@@ -5,12 +5,12 @@ namespace _02
     class Program
     {
    
-        const string V = "Sam";
+        const string StudentName = "Sam";
         static void Main(string[] args)
         {
 
 
-            Student student1 = new Student(V,"Carter","0000000001",15.36);
+            Student student1 = new Student(StudentName,"Carter","0000000001",15.36);
             Student student2 = new Student("Lena","Morrow","0000000002",19.99);
             Student student3 = new Student() {   Name="Tom",LastName="Baker",NationCode="0000000003",Mark=16};
 
