@@ -10,8 +10,8 @@ namespace _5
             string[] colors = { "Red", "blue", "white", "green", "yellow" };
             string inp = Console.ReadLine();
             // Names are distinct, so at most one line prints; no match, or the end of input, prints nothing.
-            foreach (string i in colors)
-                if (i.ToLower() == inp?.ToLower()) Console.WriteLine("Exist!!");
+            foreach (string color in colors)
+                if (color.ToLower() == inp?.ToLower()) Console.WriteLine("Exist!!");
 
         }
     }
