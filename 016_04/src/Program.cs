@@ -7,12 +7,12 @@ namespace _04
         static void Main(string[] args)
         {
             (int, bool) pair = (10, true);
-            var method =Method1();
+            var result =Method1();
             
 
             // Unnamed tuple elements are read as Item1 and Item2, here 26 and "Sam".
-            Console.WriteLine(method.Item1);
-            Console.WriteLine(method.Item2);
+            Console.WriteLine(result.Item1);
+            Console.WriteLine(result.Item2);
 
 
         }
