@@ -6,12 +6,12 @@ namespace _6
     {
         static void Main(string[] args)
         {
-            int[] d = { 71, 22, 53, 64, 45, 96, 76, 82 };
+            int[] numbers = { 71, 22, 53, 64, 45, 96, 76, 82 };
             // Sorts in place ascending, so the loop prints 22 first, 96 last.
-            Array.Sort(d);
-            foreach (int g in d)
+            Array.Sort(numbers);
+            foreach (int number in numbers)
             {
-                Console.WriteLine(g);
+                Console.WriteLine(number);
             }
         }
     }
